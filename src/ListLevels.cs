@@ -99,7 +99,7 @@ namespace Cromo1
 			//Sólo se mostrarán los niveles del usuario
 			//Extraemos el número de colecionables restantes
 			//Si no cumplimos el mínimo no se realiza nada
-			if(ContarPuntosEnNiveles() >= Respuestas.DesbloqueaNivel(Categoria,level)){
+			if(ContarPuntosEnNiveles(this) >= Respuestas.DesbloqueaNivel(Categoria,level)){
 				//Vinculamos el intent a la actividad
 				Intent intent = new Intent (this, typeof(RespuestaActivity));
 				//Extraemos los datos necesarios
@@ -117,7 +117,7 @@ namespace Cromo1
 			}
 		}
 		//Método para calcular la suma de los cromos que tenemos en los niveles que tenemos desbloqueados
-		private int ContarPuntosEnNiveles()
+		internal static int ContarPuntosEnNiveles(Context context)
 		{
 			// Sums the stored best score of all 16 global level slots, across every category, so
 			// progress anywhere unlocks levels everywhere.
@@ -125,7 +125,7 @@ namespace Cromo1
 			//Realizamos un bucle desde el primer nivel hasta el último
 			for (int i = 1; i <=16;i++) {
 				//Para cada iteracción acumulamos los cromos que llevamos
-				acumulador  = acumulador + StoreSettings.GetValueLevel (this, "PuntuacionLevel" + i.ToString () + "CromosApplicacion");
+				acumulador  = acumulador + StoreSettings.GetValueLevel (context, "PuntuacionLevel" + i.ToString () + "CromosApplicacion");
 			}
 			//Retornamos el acumulado
 			return acumulador;

@@ -14,7 +14,7 @@ using Android.Text;
 namespace Cromo1
 {
 	//La actividad sirve para registrar el usuario
-	[Activity (Label = "WelcomeActivity")]			
+	[Activity (Label = "WelcomeActivity", MainLauncher = true)]			
 	
 	public class WelcomeActivity : Activity
 	{
