@@ -13,8 +13,9 @@ namespace Cromo1
 	[Activity (Label = "RespuestaCorrectaActivity")]			
 	public class RespuestaCorrectaActivity : Activity
 	{
-		//Utilizaremos dos variables
+		//Utilizaremos tres variables
 		private int Level;
+		private int Categoria;
 		/// <summary>
 		/// Question number the next screen will show, from 1 to 8.
 		/// </summary>
@@ -31,8 +32,8 @@ namespace Cromo1
 			Android.OS.Bundle extras = Intent.Extras;
 			// Holds the question just answered; it is increased by one below before moving on.
 			numeroRespuesta = extras.GetInt ("NumeroRespuesta");
-			// Categoria is not read or passed on, so later screens receive it as 0.
 			Level = extras.GetInt ("Level");
+			Categoria = extras.GetInt ("Categoria");
 
 			//Pasamos a la siguiente respuesta/pregunta
 			numeroRespuesta = numeroRespuesta + 1;
@@ -72,6 +73,7 @@ namespace Cromo1
 				// branch and the results screen.
 				extras.PutInt ("NumeroRespuesta", numeroRespuesta);
 				extras.PutInt ("Level", Level);
+				extras.PutInt ("Categoria", Categoria);
 
 				//Le pasamos los datos que queremos al Intent
 				intent.PutExtras (extras);
@@ -87,6 +89,7 @@ namespace Cromo1
 				Bundle extras = new Bundle ();
 				extras.PutInt ("NumeroRespuesta", numeroRespuesta);
 				extras.PutInt ("Level", Level);
+				extras.PutInt ("Categoria", Categoria);
 
 				//Le pasamos los datos que queremos al Intent
 				intent.PutExtras (extras);

@@ -17,6 +17,7 @@ namespace Cromo1
 		/// Same flow as RespuestaCorrectaActivity, but the correct-answer count is left unchanged.
 		/// </summary>
 		private int Level;
+		private int Categoria;
 		private int numeroRespuesta;
 
 		protected override void OnCreate (Bundle bundle)
@@ -26,11 +27,11 @@ namespace Cromo1
 			//Añadimos el XML a la actividad
 			SetContentView (Resource.Layout.RespuestaIncorrectaActivity);
 
-			// No "Categoria" is read or forwarded, so the next screen gets 0 for it.
 			Android.OS.Bundle extras = Intent.Extras;
 
 			numeroRespuesta = extras.GetInt ("NumeroRespuesta");
 			Level = extras.GetInt ("Level");
+			Categoria = extras.GetInt ("Categoria");
 
 			//Pasamos a la siguiente respuesta/pregunta
 			numeroRespuesta = numeroRespuesta + 1;
@@ -63,6 +64,7 @@ namespace Cromo1
 				Bundle extras = new Bundle ();
 				extras.PutInt ("NumeroRespuesta", numeroRespuesta);
 				extras.PutInt ("Level", Level);
+				extras.PutInt ("Categoria", Categoria);
 
 				//Le pasamos los datos que queremos al Intent
 				intent.PutExtras (extras);
@@ -72,13 +74,13 @@ namespace Cromo1
 				//Eliminamos la actividad actual
 				Finish ();
 			} else {
-				//Si ya hemos pasado las 8 preguntas llevamos al usuario a la lista de niveles
-				Intent intent = new Intent (this, typeof(ListLevels));
+				//Si ya hemos pasado las 8 preguntas llevamos al usuario a la actividad de resultados
+				Intent intent = new Intent (this, typeof(ResultadoPreguntasActivity));
 				//Extraemos los datos necesarios
 				Bundle extras = new Bundle ();
-				// Only "Level" is sent; ListLevels reads "Categoria", which is absent and becomes
-				// 0.
+				extras.PutInt ("NumeroRespuesta", numeroRespuesta);
 				extras.PutInt ("Level", Level);
+				extras.PutInt ("Categoria", Categoria);
 
 				//Le pasamos los datos que queremos al Intent
 				intent.PutExtras (extras);
