@@ -6,14 +6,16 @@ namespace Cromo1.Tests
 {
 	public class PreguntaTests
 	{
-		static void AbrirNivel1 ()
+		// Returns the data folder of this start
+		static string AbrirNivel1 ()
 		{
-			Arrancar ();
+			string carpeta = Arrancar ();
 			Registrar ("Ana");
 			Pantalla<Activity1> ();
 			Tocar (Resource.Id.buttonActualidad);
 			Pantalla<ListLevels> ();
 			Elegir (1);
+			return carpeta;
 		}
 
 		[Fact]
@@ -43,12 +45,7 @@ namespace Cromo1.Tests
 		[Fact]
 		public void LevelPlayedThroughAsksEachCardOnceAndEndsOnTheResultsWithItsScoreSavedAndKept ()
 		{
-			string carpeta = Arrancar ();
-			Registrar ("Ana");
-			Pantalla<Activity1> ();
-			Tocar (Resource.Id.buttonActualidad);
-			Pantalla<ListLevels> ();
-			Elegir (1);
+			string carpeta = AbrirNivel1 ();
 
 			// 5 right answers, the last one wrong
 			int[] cromos = Enumerable.Range (1, 8).Select (n => Responder (n <= 5)).ToArray ();
