@@ -6,14 +6,20 @@ namespace Cromo1.Tests
 {
 	public class PreguntaTests
 	{
-		// Returns the data folder of this start
-		static string AbrirNivel1 ()
+		// Starts the phone (on a new data folder unless one is given) and opens ACTUALIDAD; returns the folder
+		static string AbrirActualidad (string carpeta = null)
 		{
-			string carpeta = Arrancar ();
+			carpeta = Arrancar (carpeta);
 			Registrar ("Ana");
 			Pantalla<Activity1> ();
 			Tocar (Resource.Id.buttonActualidad);
 			Pantalla<ListLevels> ();
+			return carpeta;
+		}
+
+		static string AbrirNivel1 ()
+		{
+			string carpeta = AbrirActualidad ();
 			Elegir (1);
 			return carpeta;
 		}
@@ -60,11 +66,7 @@ namespace Cromo1.Tests
 			Assert.Equal ("Nivel 2 | 1 puntos para desbloquear", Fila (2));
 
 			// A new start of the phone on the same data folder
-			Arrancar (carpeta);
-			Registrar ("Ana");
-			Pantalla<Activity1> ();
-			Tocar (Resource.Id.buttonActualidad);
-			Pantalla<ListLevels> ();
+			AbrirActualidad (carpeta);
 			Assert.Equal ("Nivel 1 | Puntuacion: 5/8", Fila (1));
 		}
 
