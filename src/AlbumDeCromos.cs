@@ -7,8 +7,8 @@ namespace Cromo1
 {
 	/// <summary>
 	/// Holds the fixed name pools used for random candidate answers and the card-number-to-name
-	/// table for correct answers. All state is static and read-only after type initialisation, so
-	/// every instance shares the same pools.
+	/// table for correct answers. All state is static, and the pools are read-only after type
+	/// initialisation, so every instance shares the same pools and the same random generator.
 	/// </summary>
 	public class AlbumDeCromos
 	{
@@ -276,6 +276,10 @@ namespace Cromo1
 		    "Arregi", "Conceicao", "Alvaro de Benito"  };
 		
 		private static List<string> listCromosNivel16 = new List<string> (arrayCromosNivel16);
+
+		//Un solo generador para todas las llamadas: uno nuevo en cada llamada repetiría el nombre
+		//cuando dos llamadas caen en el mismo instante del reloj
+		private static Random random = new Random();
 		
 		/// <summary>
 		/// Returns the correct name for a card. grupo picks the category, level the sub-level and
@@ -1237,7 +1241,7 @@ namespace Cromo1
 				} else if (numCromo == 38) {
 					respuestaValida = "Sanchis";
 				} else if (numCromo == 39) {
-					respuestaValida = "Salvio";
+					respuestaValida = "Savio";
 				} else if (numCromo == 40) {
 					respuestaValida = "Sergio Ramos";
 				} else if (numCromo == 41) {
@@ -1700,9 +1704,6 @@ namespace Cromo1
 		//L éxit aleatori del nom del cromo depen del nivell del cromo
 		public string obtenerNombre(int categoria, int level)
 		{
-			// A new Random is created on every call, seeded from the system clock. Calls made
-			// within the same clock tick can therefore return the same name.
-			Random random = new Random();
 			String nombre="";
 		
 			

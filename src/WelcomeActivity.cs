@@ -39,7 +39,7 @@ namespace Cromo1
 			NombreUsuario.Typeface = fuente;
 
 			//Seleccionamos el tipo de entrada de la caja de texto, en este caso un nombre de persona
-			NombreUsuario.InputType = InputTypes.TextVariationPersonName;
+			NombreUsuario.InputType = InputTypes.ClassText | InputTypes.TextVariationPersonName;
 
 			//Habilitamso el basico para la entrada de texto
 			NombreUsuario.SetSingleLine(true);
@@ -72,7 +72,7 @@ namespace Cromo1
 		{
 			//Si el nombre no está vacio y la longitud del nombre
 			//es menor de 15 caracteres
-			if ((!NombreUsuario.Equals("")) && (NombreUsuario.Count () < 15))
+			if ((!NombreUsuario.Trim ().Equals("")) && (NombreUsuario.Count () < 15))
 			{	//Guarda el usuario
 				// The name is stored before the next activity starts, so Activity1 can already
 				// read it.
@@ -85,10 +85,8 @@ namespace Cromo1
 				//se elimina, teniendo asi el botón
 				Finish ();
 			}
-			else if (NombreUsuario.Equals(""))
-			{//En caso de que el usuario esté vacío  nos aparece el siguiente mensaje
-				// Only the exact empty string lands here; a name made only of spaces passes the
-				// first check and is saved.
+			else if (NombreUsuario.Trim ().Equals(""))
+			{//En caso de que el usuario esté vacío (o solo tenga espacios) nos aparece el siguiente mensaje
 				Toast.MakeText(this,"¡Escriba su nombre para empezar a jugar!",ToastLength.Short).Show();
 			}
 			else

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 using static Cromo1.Tests.Telefono;
@@ -68,6 +70,16 @@ namespace Cromo1.Tests
 			// A new start of the phone on the same data folder
 			AbrirActualidad (carpeta);
 			Assert.Equal ("Nivel 1 | Puntuacion: 5/8", Fila (1));
+		}
+
+		// The names of category 5, level 1 list its cards in order, so each right name is one of them
+		[Fact]
+		public void LegendsFirstLevelNamesEachCardWithANameItsChoicesAreDrawnFrom ()
+		{
+			AlbumDeCromos album = new AlbumDeCromos ();
+			HashSet<String> nombres = new HashSet<String> (Enumerable.Range (0, 5000).Select (i => album.obtenerNombre (5, 1)));
+			for (int cromo = 1; cromo <= Cromos.NumeroCromosNivel (5, 1); cromo++)
+				Assert.Contains (album.NombreRespuestaCorrecta (5, 1, cromo), nombres);
 		}
 
 		[Fact]

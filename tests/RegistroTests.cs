@@ -1,4 +1,5 @@
 using Android.App;
+using Android.Text;
 using Android.Widget;
 using Xunit;
 using static Cromo1.Tests.Telefono;
@@ -13,7 +14,9 @@ namespace Cromo1.Tests
 			Arrancar ();
 
 			Activity welcome = Pantalla<WelcomeActivity> ();
-			Assert.NotNull (welcome.FindViewById<EditText> (Resource.Id.idTextoNombreUsuario));
+			EditText nombre = welcome.FindViewById<EditText> (Resource.Id.idTextoNombreUsuario);
+			// The name box takes text from the keyboard
+			Assert.Equal (InputTypes.ClassText, nombre.InputType & InputTypes.MaskClass);
 			Assert.NotNull (welcome.FindViewById<Button> (Resource.Id.button1));
 		}
 

@@ -9,6 +9,7 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using Android.App;
+using Android.Text;
 using Android.Views;
 using Android.Widget;
 
@@ -59,6 +60,9 @@ namespace Device
 					Console.WriteLine ("no view " + (orden.Length < 2 ? "named" : orden [1]) + " on " + nombre);
 				else if (orden [0] == "tap")
 					vista.PerformClick ();
+				else if (vista is EditText && (((EditText) vista).InputType & InputTypes.MaskClass) == 0)
+					// With no class of input the phone opens no keyboard for the box
+					Console.WriteLine (orden [1] + " opens no keyboard");
 				else if (vista is TextView)
 					((TextView) vista).Text = orden.Length > 2 ? orden [2] : "";
 				else

@@ -70,6 +70,8 @@ namespace Android.Text
 	[Flags]
 	public enum InputTypes
 	{
+		ClassText = 0x1,
+		MaskClass = 0xf,
 		TextVariationPersonName = 0x60
 	}
 }

@@ -30,7 +30,8 @@ namespace Android.Widget
 	// The device types one line at a time, so a field is always single-line there
 	public class EditText : TextView
 	{
-		public InputTypes InputType { get; set; }
+		// Android's EditText takes text unless told otherwise
+		public InputTypes InputType { get; set; } = InputTypes.ClassText;
 
 		public void SetSingleLine (bool singleLine)
 		{
