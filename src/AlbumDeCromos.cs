@@ -17,7 +17,7 @@ namespace Cromo1
 		/// "Pedro Leon" is listed twice here, so it is twice as likely to be drawn as a name listed
 		/// once.
 		/// </summary>
-		private static IEnumerable<string> arrayCromsosNivel1 = new String[] {"Thiago", "Villa", "Xabi Alonso", "Cesc Fabregas", "Cristiano Ronaldo", "Puyol", "Carvajar", "Thiago Silva", 
+		private static IEnumerable<string> arrayCromosNivel1 = new String[] {"Thiago", "Villa", "Xabi Alonso", "Cesc Fabregas", "Cristiano Ronaldo", "Puyol", "Carvajar", "Thiago Silva", 
 			"Bojan", "Isco", "Xavi Hernandez", "Santi Cazorla", "Silva", "Jordi Alba", "Pedro", "Romario", "Jonathan Do Santos", "Modric", "Alvaro Negredo", "Cesar Sanchez", 
 			"Tello", "Antonio Adan", "Isaac Cuenca", "Di Maria", "Khedira", "Ozil", "Pepe", "Cannavaro", "Pedro Leon", "Jesus Navas", "Salvio", "Kun Aguero", "Eric Abidal", 
 			"Pinto", "Neymar JR", "Kaka", "Yaya Toure", "Diego Forlan", "Arbeloa", "Iker Casillas", "Fernando Torres", "Varane", "Sergio Ramos", "Pedro Leon", "Altintop", 
@@ -28,7 +28,7 @@ namespace Cromo1
 		/// array is declared above it. If the list were moved above its array, the constructor
 		/// would receive null and type initialisation would fail.
 		/// </summary>
-		private static List<string> listCromosNivel1 = new List<string> (arrayCromsosNivel1);
+		private static List<string> listCromosNivel1 = new List<string> (arrayCromosNivel1);
 
 		private static IEnumerable<string> arrayCromosNivel2 = new String[] {"Thiago", "Villa", "Juan Mata", "Roberto Soldado", "Cesc Fabregas", "Leo Messi", "Toquero", "Alvaro Negredo", 
 			"Pedro", "Kun Aguero", "Jonathan Do Santos", "Tello", "Adan", "Isaac Cuenca", "Di Maria", "Khedira", "Ozil", "Pepe", "Ronaldo", "Cannavaro", "Pedro Leon", "Jesus Navas", 
