@@ -46,9 +46,9 @@ namespace Cromo1
             View view = null;
             
             string nivel = "Nivel " + (position + 1);
-            string tiempo = "";
+            string puntos = "";
             int dificultad = 0;
-            string tiempoPosition, nropuntos;
+            string textoPuntos, nropuntos;
             // A level is unlocked once the summed score reaches its threshold, and equality counts
             // as unlocked. The threshold is looked up with the 1-based level number within the
             // category.
@@ -59,23 +59,20 @@ namespace Cromo1
                 // positions 0-5 to levels 1-6, category 3 maps positions 0-1 to levels 8-9, and
                 // category 5 maps positions 0-5 to levels 11-16. The offsets below must stay in
                 // step with the keys summed in ContarPuntosEnNiveles.
-                int pos = position + 1;
-                nropuntos = pos.ToString();
+                nropuntos = (position + 1).ToString();
                 if(categoria == 3)
                 {
-                    int pos3 = position + 8;
-                    nropuntos = pos3.ToString();
+                    nropuntos = (position + 8).ToString();
                 }
                 if (categoria == 5)
                 {
-                    int pos5 = position + 11;
-                    nropuntos = pos5.ToString();
+                    nropuntos = (position + 11).ToString();
                 }
-                tiempoPosition = "Puntuacion";
+                textoPuntos = "Puntuacion";
                 // Scores are shown out of eight. The key is built from the category-adjusted level
                 // number, not from position.
-                int time = StoreSettings.GetValueLevel(context, "PuntuacionLevel" + nropuntos + "CromosApplicacion");
-                tiempo = time.ToString() + "/8";
+                int puntuacion = StoreSettings.GetValueLevel(context, "PuntuacionLevel" + nropuntos + "CromosApplicacion");
+                puntos = puntuacion.ToString() + "/8";
                 dificultad = Resource.Drawable.icon_level_normal;
                 view = context.LayoutInflater.Inflate(Resource.Layout.mylayoutlistengyard,
                         null);
@@ -85,7 +82,7 @@ namespace Cromo1
                 text.Text = nivel;
                 text.SetTextColor(Color.White);
                 text = view.FindViewById<TextView>(Resource.Id.textViewTiempo);
-                text.Typeface = font; text.Text = tiempoPosition + ": " + tiempo;
+                text.Typeface = font; text.Text = textoPuntos + ": " + puntos;
                 text.SetTextColor(Color.White);
                 // Background images depend on category and position. Positions outside the handled
                 // range keep the layout's own background.
@@ -136,8 +133,8 @@ namespace Cromo1
                 // Points still missing, as threshold minus total. For example, a threshold of 20
                 // and a total of 14 shows "6 puntos para desbloquear". This branch only runs when
                 // the total is below the threshold, so the number is always positive.
-                tiempo = (-1 * (ContarPuntosEnNiveles() - Respuestas.DesbloqueaNivel(categoria, position + 1))).ToString();
-                tiempoPosition = tiempo + " puntos para desbloquear";
+                puntos = (-1 * (ContarPuntosEnNiveles() - Respuestas.DesbloqueaNivel(categoria, position + 1))).ToString();
+                textoPuntos = puntos + " puntos para desbloquear";
                 view = context.LayoutInflater.Inflate(Resource.Layout.mylayoutlisting,
                         null);
                 // Locked rows use the ids that end in 0 from the mylayoutlisting layout. The
@@ -147,7 +144,7 @@ namespace Cromo1
                 text.Typeface = font; text.Text = nivel;
                 text.SetTextColor(Color.White);
                 text = view.FindViewById<TextView>(Resource.Id.textViewTiempo0);
-                text.Typeface = font; text.Text = tiempoPosition;
+                text.Typeface = font; text.Text = textoPuntos;
                 text.SetTextColor(Color.White);
                 
                 if (categoria == 1)
@@ -196,14 +193,13 @@ namespace Cromo1
         }
         private int ContarPuntosEnNiveles()
         {
-            int retorno = 0; int level;
+            int retorno = 0;
             // Sums the stored scores of levels 1 to 16, which covers every level key any category
             // reads. A row unlocks on this total across all categories, not on its own category's
             // score.
             for (int i = 1; i <= 16; i++)
             {
-                level = StoreSettings.GetValueLevel(context, "PuntuacionLevel" + i.ToString() + "CromosApplicacion");
-                retorno = retorno + level;
+                retorno = retorno + StoreSettings.GetValueLevel(context, "PuntuacionLevel" + i.ToString() + "CromosApplicacion");
             }
             return retorno;
 
